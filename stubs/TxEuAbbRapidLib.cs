@@ -126,7 +126,9 @@ namespace TxEuAbbRapidLib.Upload
         }
         else
         {
-          op.Commands.Add(new COlpUtilRoboticCommand(line, this));
+          COlpUtilRoboticCommand command = new COlpUtilRoboticCommand(line, this);
+          m_robotSystem.WrapRoboticCommand(ref command);
+          op.Commands.Add(command);
         }
       }
       return ops;

@@ -51,6 +51,10 @@ namespace TxEuOlpUtil.Common
     public virtual void WrapRoboticOperation(ref COlpUtilRoboticOperation robOp)
     {
     }
+
+    public virtual void WrapRoboticCommand(ref COlpUtilRoboticCommand command)
+    {
+    }
   }
 
   public class COlpUtilRobot : COlpUtilRobotSystem

@@ -31,7 +31,7 @@ namespace AbbRapid.Tests
       Assert.IsType<CApAbbRapidLocationList>(op.LocationList);
       Assert.Equal(new[] { "p10", "p20" }, op.LocationList.Select(loc => loc.Name));
       Assert.All(op.LocationList, loc => Assert.IsType<CApAbbRapidRobot>(Assert.IsType<CApAbbRapidLocation>(loc).GetRobot()));
-      Assert.Equal("SetDO do1, 1;", Assert.Single(op.Commands).Text);
+      Assert.Equal("SetDO do1, 1;", Assert.IsType<CApAbbRapidRoboticCommand>(Assert.Single(op.Commands)).Text);
     }
 
     [Fact]

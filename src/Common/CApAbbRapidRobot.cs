@@ -39,6 +39,11 @@ namespace AbbRapid.Common
     {
       robOp = new CApAbbRapidRoboticOperation(robOp);
     }
+
+    public override void WrapRoboticCommand(ref COlpUtilRoboticCommand command)
+    {
+      command = new CApAbbRapidRoboticCommand(command);
+    }
     #endregion
   }
 }
