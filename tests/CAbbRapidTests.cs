@@ -27,6 +27,7 @@ namespace AbbRapid.Tests
       File.WriteAllText(path, "MODULE M\nPROC main()\n  ! pick\n  MoveJ p10, v1000, z50, tool0;\n  SetDO do1, 1;\n  MoveL p20,v100,fine,tool0;\nENDPROC\nENDMODULE\n");
       CCoOlpUtilUpload uploader = (CCoOlpUtilUpload)Activator.CreateInstance(type);
       CApAbbRapidRoboticOperation op = Assert.IsType<CApAbbRapidRoboticOperation>(Assert.Single(uploader.Upload(new COlpUtilRobot(), path)));
+      File.Delete(path);
       Assert.Equal("main", op.Name);
       Assert.IsType<CApAbbRapidLocationList>(op.LocationList);
       Assert.Equal(new[] { "p10", "p20" }, op.LocationList.Select(loc => loc.Name));
